@@ -18,9 +18,9 @@ internal sealed class _SmallBasicProgram
     {
       TextWindow.WriteLine(score);
       if (Primitive.ConvertToBoolean(score >= 80.0))
-        TextWindow.WriteLine((Primitive) "Passed!");
+        TextWindow.WriteLine("Passed!");
       else
-        TextWindow.WriteLine((Primitive) "Failed");
+        TextWindow.WriteLine("Failed");
       score = score + 1.0;
     }
     amount = 1025.0;
